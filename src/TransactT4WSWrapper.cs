@@ -220,8 +220,8 @@ namespace MileLio.CreditValidation.TransactT4WS
                 // Amount is sent in hundredths and excludes the tip. For example, Monto 150.00
                 // with Propina 10.00 gives (150.00 - 10.00) * 100 = 14000.
                 TransActTransaccion.Monto = Convert.ToDouble((monto - CreditValidatorParams.Propina) * 100); // Centesimos sin la propina
-                // Unlike Monto, the tip is passed as is and not multiplied by 100.
-                TransActTransaccion.MontoPropina = (Double?)CreditValidatorParams.Propina;
+                // The tip is sent in hundredths too, like Monto.
+                TransActTransaccion.MontoPropina = (Double?)CreditValidatorParams.Propina * 100;
                 TransActTransaccion.MonedaISO = ConvertFromMonedaMilelio(CreditValidatorParams.MileLioMonedaCode);
                 TransActTransaccion.Extendida.Cuotas = (Int32?)CreditValidatorParams.Cuotas;
                 TransActTransaccion.FacturaNro = GetNumberOnly(CreditValidatorParams.NroDGI);
