@@ -79,7 +79,7 @@ namespace TransActStandIn
             ITarjetasTransaccion_400RespuestaConsultarTransaccion consulta = new ITarjetasTransaccion_400RespuestaConsultarTransaccion();
             consulta.TokenNro = token;
             consulta.Resp_TransaccionFinalizada = true;
-            consulta.Resp_EstadoAvance = MileLio.CreditValidation.TransactT4WS.TransactT4_TransaccionReference.ITarjetasTransaccion_400TipoEstadoAvance.ESTADOAVANCE_FINALIZADA_CORRECTAMENTE;
+            consulta.Resp_EstadoAvance = ITarjetasTransaccion_400TipoEstadoAvance.ESTADOAVANCE_FINALIZADA_CORRECTAMENTE;
             consulta.Aprobada = true;
             consulta.MsgRespuesta = "Aprobada. ";
             consulta.NroAutorizacion = (++autorizacion).ToString("D6");
