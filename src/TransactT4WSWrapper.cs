@@ -251,10 +251,10 @@ namespace MileLio.CreditValidation.TransactT4WS
                             string t = CreditValidatorParams.TarjetaCod + "(D)";
                             TransActTransaccion.TarjetaId = ConvertFromCodTarjetaMilelio(t);
                         }
-
-                        // This assignment always runs after the debit branch, so the debit
-                        // lookup's value is overwritten by the plain card code.
-                        TransActTransaccion.TarjetaId = ConvertFromCodTarjetaMilelio(CreditValidatorParams.TarjetaCod);
+                        else
+                        {
+                            TransActTransaccion.TarjetaId = ConvertFromCodTarjetaMilelio(CreditValidatorParams.TarjetaCod);
+                        }
                     }
                 }
                 else
