@@ -37,6 +37,8 @@ namespace MileLio.CreditValidation.TransactT4WS
         private static BackgroundWorker _backgroundWorker = null;
         //Estructura con el resultado de la operacion de POS, contiene Error, Transaccion Aprobada/Rechazada, Error de la operacion u otros
         private CreditValidatorResult result;
+        //Error del ultimo BackgroundWorker, se relanza al cerrarse la ventana de espera
+        private Exception workerError;
         //Ventana de mensaje emergente de espera.
         private LecturaTarjetaPopUp popupMensaje;
         //Configuracion del validador
@@ -167,6 +169,10 @@ namespace MileLio.CreditValidation.TransactT4WS
                 // The worker's DoWork and the UI read the shared result field. It is created
                 // before the worker starts.
                 popupMensaje.ShowDialog();
+                if (workerError != null)
+                {
+                    throw workerError;
+                }
 
                 // The result is read after the modal dialog returns, once the worker has finished
                 // filling it.
@@ -311,10 +317,14 @@ namespace MileLio.CreditValidation.TransactT4WS
 
                 popupMensaje = new LecturaTarjetaPopUp();
                 popupMensaje.ShowDialog();
+                if (workerError != null)
+                {
+                    throw workerError;
+                }
 
                 // DoQuery runs only after the dialog closes, which happens when the worker
-                // completes. If the worker threw, the dialog result is false, but the values are
-                // still read from RespConsulta.
+                // completes. If the worker threw, its error is thrown above and nothing is read
+                // from RespConsulta.
                 r.Aprobado = RespConsulta.Aprobada;
                 r.Respuesta = RespConsulta.MsgRespuesta;
 
@@ -766,6 +776,7 @@ namespace MileLio.CreditValidation.TransactT4WS
         /// </summary>
         void _backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            workerError = e.Error;
             try
             {
                 if (e.Error != null)
