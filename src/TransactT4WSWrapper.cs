@@ -288,17 +288,27 @@ namespace MileLio.CreditValidation.TransactT4WS
 
 
                     // For refunds the card is read first in its own worker and dialog. The
-                    // transaction is posted afterwards by the confirm worker below.
+                    // transaction is posted afterwards by the confirm worker below, only if the
+                    // read finished.
                     _backgroundWorker = new BackgroundWorker();
                     _backgroundWorker.WorkerReportsProgress = true;
                     _backgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(_backgroundWorker_RunWorkerCompleted);
                     _backgroundWorker.DoWork += new DoWorkEventHandler(_backgroundWorker_DoWorkDevolucionReadCard);
                     _backgroundWorker.ProgressChanged += new ProgressChangedEventHandler(_backgroundWorker_ProgressChanged);
 
+                    result = new CreditValidatorResult();
                     _backgroundWorker.RunWorkerAsync(CreditValidatorParams);
 
                     popupMensaje = new LecturaTarjetaPopUp();
                     popupMensaje.ShowDialog();
+                    if (workerError != null)
+                    {
+                        throw workerError;
+                    }
+                    if (result.ErrorInterno)
+                    {
+                        throw new CreditValidationException("Error al LeerTarjeta" + Environment.NewLine + "Información Adicional:" + result.Respuesta);
+                    }
 
                 }
                 #endregion        
