@@ -461,9 +461,12 @@ namespace MileLio.CreditValidation.TransactT4WS
 
             popupMensaje = new LecturaTarjetaPopUp();
             popupMensaje.ShowDialog();
+            if (workerError != null)
+            {
+                throw workerError;
+            }
 
-            // This text is returned whenever the dialog closes, even if the close worker failed or
-            // timed out.
+            // This text is returned only when the close worker finished without an error.
             return "Cierre Completado";
         }
 
@@ -1027,6 +1030,10 @@ namespace MileLio.CreditValidation.TransactT4WS
                             Thread.Sleep(contadorMiliSeg);
                         }
                         contadorReConsulta++;
+                    }
+                    if (!cierreFinalizado)
+                    {
+                        throw new CreditValidationException("Error" + Environment.NewLine + "Información Adicional:" + respConsultaCierre.Resp_MensajeError);
                     }
                 }
             }
