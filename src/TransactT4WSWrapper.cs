@@ -204,7 +204,7 @@ namespace MileLio.CreditValidation.TransactT4WS
                 logMsg += Environment.NewLine + "\t\tNro Fanfold = " + GetNumberOnly(CreditValidatorParams.NroDGI);
                 logMsg += Environment.NewLine + "\t\tCuotas = " + CreditValidatorParams.Cuotas;
                 logMsg += Environment.NewLine + "\t\tConsumidorFinal = " + CreditValidatorParams.ConsumidorFinal;
-                logMsg += Environment.NewLine + "\t\tTarjeta = " + ConvertFromCodTarjetaMilelio(CreditValidatorParams.TarjetaCod);
+                logMsg += Environment.NewLine + "\t\tTarjeta = " + CreditValidatorParams.TarjetaCod;
                 #endregion Log
 
                 switch (CreditValidatorParams.Operacion)
