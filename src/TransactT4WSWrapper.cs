@@ -199,7 +199,7 @@ namespace MileLio.CreditValidation.TransactT4WS
                 logMsg += Environment.NewLine + "\t\tEditable = " + editable;
                 logMsg += Environment.NewLine + "\t\tOperación = " + CreditValidatorParams.Operacion;
                 logMsg += Environment.NewLine + "\t\tMonto = " + monto;
-                logMsg += Environment.NewLine + "\t\tMoneda = " + ConvertFromMonedaMilelio(CreditValidatorParams.MileLioMonedaCode);
+                logMsg += Environment.NewLine + "\t\tMoneda = " + CreditValidatorParams.MileLioMonedaCode;
                 logMsg += Environment.NewLine + "\t\tNro Doc Original = " + CreditValidatorParams.NroDocOriginal;
                 logMsg += Environment.NewLine + "\t\tNro Fanfold = " + GetNumberOnly(CreditValidatorParams.NroDGI);
                 logMsg += Environment.NewLine + "\t\tCuotas = " + CreditValidatorParams.Cuotas;
@@ -228,7 +228,7 @@ namespace MileLio.CreditValidation.TransactT4WS
                 TransActTransaccion.Monto = Convert.ToDouble((monto - CreditValidatorParams.Propina) * 100); // Centesimos sin la propina
                 // The tip is sent in hundredths too, like Monto.
                 TransActTransaccion.MontoPropina = (Double?)CreditValidatorParams.Propina * 100;
-                TransActTransaccion.MonedaISO = ConvertFromMonedaMilelio(CreditValidatorParams.MileLioMonedaCode);
+                TransActTransaccion.MonedaISO = String.IsNullOrWhiteSpace(CreditValidatorParams.MileLioMonedaCode) ? null : ConvertFromMonedaMilelio(CreditValidatorParams.MileLioMonedaCode);
                 TransActTransaccion.Extendida.Cuotas = (Int32?)CreditValidatorParams.Cuotas;
                 TransActTransaccion.FacturaNro = GetNumberOnly(CreditValidatorParams.NroDGI);
                 // Invoice amounts are converted to the payment currency with the quote and then to
@@ -248,8 +248,7 @@ namespace MileLio.CreditValidation.TransactT4WS
                         TransActTransaccion.MonedaISO = ConvertFromMonedaMilelio(CreditValidatorParams.MileLioMonedaCode);
                     }
                     // In editable mode, a blank card code keeps TarjetaId at 0 and a blank
-                    // currency keeps the earlier mapping. The earlier MonedaISO assignment still
-                    // throws on a blank or unmapped code.
+                    // currency keeps MonedaISO null. An unmapped currency still throws.
                     if (!String.IsNullOrWhiteSpace(CreditValidatorParams.TarjetaCod))
                     {
                         if (CreditValidatorParams.EsDebito)
