@@ -313,8 +313,8 @@ namespace MileLio.CreditValidation.TransactT4WS
                 #endregion        
 
 
-                // A fresh empty response is created so that a post failure other than code 9
-                // leaves Aprobada at its default instead of a previous operation's values.
+                // A fresh empty response is created so that a failed post leaves Aprobada at its
+                // default instead of a previous operation's values.
                 RespConsulta = new ITarjetasTransaccion_400RespuestaConsultarTransaccion();
 
                 _backgroundWorker = new BackgroundWorker();
@@ -929,9 +929,8 @@ namespace MileLio.CreditValidation.TransactT4WS
                 //ERRORES si el Resultado del posteo es distinto de cero
                 if (respPosteo.Resp_CodigoRespuesta != 0)
                 {
-                    // Only response code 9 cancels the token and throws. Any other non-zero code
-                    // falls through without an exception, so RespConsulta stays as the empty
-                    // instance DoQuery created.
+                    // Response code 9 cancels the token and throws. Any other non-zero code
+                    // throws with the service's error message.
                     if (respPosteo.Resp_CodigoRespuesta == 9) //Manejo de error si la transaccion no pudo ser confirmada.
                     {
                         // Cancelling with the posting token tells the service to drop the
@@ -946,6 +945,10 @@ namespace MileLio.CreditValidation.TransactT4WS
                         {
                             throw new CreditValidationException(" Transacción Cancelada" + Environment.NewLine + "Información Adicional:" + respPosteo.TokenNro);
                         }
+                    }
+                    else
+                    {
+                        throw new CreditValidationException("Error" + Environment.NewLine + "Información Adicional:" + respPosteo.Resp_MensajeError);
                     }
                 }
                 #endregion manejo de Errores.

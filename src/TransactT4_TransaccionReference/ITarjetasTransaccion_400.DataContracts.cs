@@ -194,6 +194,8 @@ namespace MileLio.CreditValidation.TransactT4WS.TransactT4_TransaccionReference 
         
         private int Resp_CodigoRespuestaField;
         
+        private string Resp_MensajeErrorField;
+        
         private string TokenNroField;
         
         private int TokenSegundosConsultarField;
@@ -217,6 +219,19 @@ namespace MileLio.CreditValidation.TransactT4WS.TransactT4_TransaccionReference 
                 if ((this.Resp_CodigoRespuestaField.Equals(value) != true)) {
                     this.Resp_CodigoRespuestaField = value;
                     this.RaisePropertyChanged("Resp_CodigoRespuesta");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Resp_MensajeError {
+            get {
+                return this.Resp_MensajeErrorField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Resp_MensajeErrorField, value) != true)) {
+                    this.Resp_MensajeErrorField = value;
+                    this.RaisePropertyChanged("Resp_MensajeError");
                 }
             }
         }
