@@ -528,6 +528,8 @@ namespace MileLio.CreditValidation.TransactT4WS
 
         protected override void ReleaseComponent()
         {         
+            ((TarjetasTransaccion_400Client)TransActWS).Close();
+            ((TarjetasCierre_400Client)TransactCierreWS).Close();
         }
 
         #endregion Metodos a Implementar por la Clase Bass
