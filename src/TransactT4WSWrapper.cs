@@ -938,10 +938,10 @@ namespace MileLio.CreditValidation.TransactT4WS
                         // Cancelling with the posting token tells the service to drop the
                         // transaction. Both branches throw, so the worker always ends with an
                         // error here.
-                        ITarjetasTransaccion_400RespuestaCancelarTransaccion confirmarTransaccion = TransActWS.CancelarTransaccion(respPosteo.TokenNro);
-                        if (confirmarTransaccion.Resp_CodigoRespuesta != 0)
+                        ITarjetasTransaccion_400RespuestaCancelarTransaccion respCancelacion = TransActWS.CancelarTransaccion(respPosteo.TokenNro);
+                        if (respCancelacion.Resp_CodigoRespuesta != 0)
                         {
-                            throw new CreditValidationException("Error" + Environment.NewLine + "Información Adicional:" + confirmarTransaccion.Resp_MensajeError);
+                            throw new CreditValidationException("Error" + Environment.NewLine + "Información Adicional:" + respCancelacion.Resp_MensajeError);
                         }
                         else
                         {
