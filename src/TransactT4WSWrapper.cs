@@ -229,7 +229,7 @@ namespace MileLio.CreditValidation.TransactT4WS
                 // The tip is sent in hundredths too, like Monto.
                 TransActTransaccion.MontoPropina = (Double?)CreditValidatorParams.Propina * 100;
                 TransActTransaccion.MonedaISO = String.IsNullOrWhiteSpace(CreditValidatorParams.MileLioMonedaCode) ? null : ConvertFromMonedaMilelio(CreditValidatorParams.MileLioMonedaCode);
-                TransActTransaccion.Extendida.Cuotas = (Int32?)CreditValidatorParams.Cuotas;
+                TransActTransaccion.Extendida.Cuotas = CreditValidatorParams.Cuotas;
                 TransActTransaccion.FacturaNro = GetNumberOnly(CreditValidatorParams.NroDGI);
                 // Invoice amounts are converted to the payment currency with the quote and then to
                 // hundredths. For example, total 100.00 with quote 1 gives 10000.
