@@ -253,8 +253,7 @@ namespace MileLio.CreditValidation.TransactT4WS
                     {
                         if (CreditValidatorParams.EsDebito)
                         {
-                            string t = CreditValidatorParams.TarjetaCod + "(D)";
-                            TransActTransaccion.TarjetaId = ConvertFromCodTarjetaMilelio(t);
+                            TransActTransaccion.TarjetaId = ConvertFromCodTarjetaMilelio(CreditValidatorParams.TarjetaCod + "(D)");
                         }
                         else
                         {
