@@ -896,7 +896,6 @@ namespace MileLio.CreditValidation.TransactT4WS
         private void _backgroundWorker_DoWorkDevolucionReadCard(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker bw = sender as BackgroundWorker;
-            CreditValidatorParams args = (CreditValidatorParams)e.Argument;
             try
             {
                 bw.ReportProgress(10);
@@ -919,7 +918,6 @@ namespace MileLio.CreditValidation.TransactT4WS
         private void _backgroundWorker_DoWorkConfirmarTransaccion(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker bw = sender as BackgroundWorker;
-            CreditValidatorParams args = (CreditValidatorParams)e.Argument;
             try
             {
                 bw.ReportProgress(30);
