@@ -75,10 +75,10 @@ namespace MileLio.CreditValidation.TransactT4WS
       protected void OnPropertyChanged( PropertyChangedEventArgs e )
       {
          // Read once so a concurrent remove cannot null the field between the check and the call.
-         PropertyChangedEventHandler PropertyChangedEventHandler =
+         PropertyChangedEventHandler handler =
             this.PropertyChangedEvent;
-         if( PropertyChangedEventHandler != null ) {
-            PropertyChangedEventHandler( this, e );
+         if( handler != null ) {
+            handler( this, e );
          }
       }
 
