@@ -64,7 +64,7 @@ namespace MileLio.CreditValidation.TransactT4WS
         #region Constructores y Destructor
         public TransactT4WSWrapper(CreditValidatorConfig config) : base(config)
         {
-            // These checks run before base(config) finishes, but the base constructor runs first.
+            // The base constructor, and so InitComponent, runs first.
             // Empresa and Caja are checked only after it has run.
             if (StringUtils.IsNullOrWhiteSpace(config.Empresa))
             {
